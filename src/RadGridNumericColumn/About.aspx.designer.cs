@@ -1,0 +1,8 @@
+namespace RadGridNumericColumn
+{
+
+
+    public partial class About
+    {
+    }
+}

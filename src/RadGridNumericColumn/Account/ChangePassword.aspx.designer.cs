@@ -1,0 +1,15 @@
+namespace RadGridNumericColumn.Account
+{
+    public partial class ChangePassword
+    {
+
+        /// <summary>
+        /// Control ChangeUserPassword.
+        /// </summary>
+        /// <remarks>
+        /// Auto-generated field.
+        /// To modify move field declaration from designer file to code-behind file.
+        /// </remarks>
+        protected global::System.Web.UI.WebControls.ChangePassword ChangeUserPassword;
+    }
+}

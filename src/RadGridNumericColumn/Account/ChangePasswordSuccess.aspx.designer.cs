@@ -1,0 +1,8 @@
+namespace RadGridNumericColumn.Account
+{
+    
+    
+    public partial class ChangePasswordSuccess
+    {
+    }
+}
