@@ -11,7 +11,7 @@ namespace RadGridNumericColumn
     /// Application and session events have empty handlers, so no startup, error or session work
     /// happens here.
     /// </summary>
-    public class Global : System.Web.HttpApplication
+    public partial class Global : System.Web.HttpApplication
     {
         private void Application_Start(object sender, EventArgs e)
         {

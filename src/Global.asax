@@ -1,0 +1,1 @@
+<%@ Application Inherits="RadGridNumericColumn.Global" Language="C#" %>
