@@ -140,9 +140,9 @@ public partial class SearchClientPO : System.Web.UI.Page
         gridClient objValidate = new gridClient();
 
         // Both numeric columns get 321214, and the text column gets "kkk".
-        objValidate.BoundColumn = Convert.ToInt32("321214");
-        objValidate.NumericColumn1 = Convert.ToInt32("321214");
-        objValidate.NumericColumn2 = Convert.ToString("kkk");
+        objValidate.BoundColumn = 321214;
+        objValidate.NumericColumn1 = 321214;
+        objValidate.NumericColumn2 = "kkk";
         lstClient.Add(objValidate);
         this.gridDemo.DataSource = lstClient;
 
