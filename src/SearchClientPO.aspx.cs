@@ -137,13 +137,13 @@ public partial class SearchClientPO : System.Web.UI.Page
     {
 
 
-        gridClient objValidate = new gridClient();
+        gridClient clientRow = new gridClient();
 
         // Both numeric columns get 321214, and the text column gets "kkk".
-        objValidate.BoundColumn = 321214;
-        objValidate.NumericColumn1 = 321214;
-        objValidate.NumericColumn2 = "kkk";
-        lstClient.Add(objValidate);
+        clientRow.BoundColumn = 321214;
+        clientRow.NumericColumn1 = 321214;
+        clientRow.NumericColumn2 = "kkk";
+        lstClient.Add(clientRow);
         this.gridDemo.DataSource = lstClient;
 
     }
